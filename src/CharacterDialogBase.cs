@@ -20,6 +20,7 @@ namespace Client.MirScenes.Dialogs
         public byte  InspectHair  = 0;
         public MirGender InspectGender = MirGender.Male;
         public MirClass InspectClass = MirClass.Assassin;
+        public ushort InspectLevel = 0;
 
         /// <summary>
         /// Builds every page, cell, effect control and label of the window. Pass true to build it
@@ -4237,6 +4238,14 @@ namespace Client.MirScenes.Dialogs
             SkillPage = new MirImageControl
             {
                 Index = 1959,
+                Parent = this,
+                Library = Libraries.NewUI,
+                Location = new Point(70, 78),
+                Visible = false
+            };
+
+            MountPage = new MirImageControl
+            {
                 Parent = this,
                 Library = Libraries.NewUI,
                 Location = new Point(70, 78),

@@ -1,0 +1,8 @@
+namespace Client.MirGraphics
+{
+    public enum BlendMode
+    {
+        NONE,
+        DestinationAlpha
+    }
+}
