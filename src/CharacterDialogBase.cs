@@ -74,8 +74,9 @@ namespace Client.MirScenes.Dialogs
                 // without it.
                 displayPoint = new Point(DisplayLocation.X + 100, DisplayLocation.Y + 25);
 
-                // Each slot is paired with its own effect control. These calls run on every draw,
-                // before the slot switches below set animation properties.
+                // Each slot is paired with its own effect control, and armour and weapon also with
+                // the glow their switch drives. These calls run on every draw, before the slot
+                // switches below set animation properties.
                 Check(EquipmentSlot.Weapon, WeaponEffect);
                 Check(EquipmentSlot.Armour, ArmourEffect);
                 Check(EquipmentSlot.Helmet, HelmetEffect);
@@ -92,6 +93,8 @@ namespace Client.MirScenes.Dialogs
                 Check(EquipmentSlot.Medalion, MedalionEffect);
                 Check(EquipmentSlot.Badge, BadgeEffect);
                 Check(EquipmentSlot.Mount, MountEffect);
+                Check(EquipmentSlot.Armour, ArmourStateEffect);
+                Check(EquipmentSlot.Weapon, WeaponStateEffect);
 
                 // armour
                 if (Grid[1].Item != null)
@@ -2224,12 +2227,16 @@ namespace Client.MirScenes.Dialogs
                             ArmourStateEffect.Location = new Point(-150, -106);
                             break;
 
+                        default:
+                            ArmourStateEffect.Visible = false;
+                            break;
                     }
                     // Every case above gives a position before this shift. The shift adds 78 to X
                     // and 82 to Y, so (149, 140) ends at (227, 222) and (-38, -78) ends at (40,
                     // 4). A new case must assign Location itself, or this line adds to the value
-                    // left from an earlier pass.
-                    ArmourStateEffect.Location = new Point(ArmourStateEffect.Location.X + 78, ArmourStateEffect.Location.Y + 82);
+                    // left from an earlier pass. Armour with no case hides the glow and skips it.
+                    if (ArmourStateEffect.Visible)
+                        ArmourStateEffect.Location = new Point(ArmourStateEffect.Location.X + 78, ArmourStateEffect.Location.Y + 82);
                 }
 
 
@@ -3686,11 +3693,15 @@ namespace Client.MirScenes.Dialogs
                             WeaponStateEffect.AnimationCount = 15;
                             break;
 
+                        default:
+                            WeaponStateEffect.Visible = false;
+                            break;
                     }
                     // As with armour, each case sets Location before this shift of 78 and 82. For
                     // example, (153, 180) ends at (231, 262) and (-73, -87) ends at (5, -5). A new
                     // case must assign Location or the shift stacks onto the previous value.
-                    WeaponStateEffect.Location = new Point(WeaponStateEffect.Location.X + 78, WeaponStateEffect.Location.Y + 82);
+                    if (WeaponStateEffect.Visible)
+                        WeaponStateEffect.Location = new Point(WeaponStateEffect.Location.X + 78, WeaponStateEffect.Location.Y + 82);
                 }
 
 
@@ -3742,6 +3753,9 @@ namespace Client.MirScenes.Dialogs
                             RingLEffect.Location = new Point(37, 272);
                             RingLEffect.AnimationCount = 12;
                             break;
+                        default:
+                            RingLEffect.Visible = false;
+                            break;
                     }
                 }
 
@@ -3790,6 +3804,9 @@ namespace Client.MirScenes.Dialogs
                             RingREffect.Index = 8529;
                             RingREffect.Location = new Point(305,272);
                             RingREffect.AnimationCount = 12;
+                            break;
+                        default:
+                            RingREffect.Visible = false;
                             break;
                     }
                 }
@@ -3840,6 +3857,9 @@ namespace Client.MirScenes.Dialogs
                             BraceletREffect.Location = new Point(306,218);
                             BraceletREffect.AnimationCount = 12;
                             break;
+                        default:
+                            BraceletREffect.Visible = false;
+                            break;
                     }
                 }
 
@@ -3887,6 +3907,9 @@ namespace Client.MirScenes.Dialogs
                             BraceletLEffect.Index = 8517;
                             BraceletLEffect.Location = new Point(38,218);
                             BraceletLEffect.AnimationCount = 12;
+                            break;
+                        default:
+                            BraceletLEffect.Visible = false;
                             break;
                     }
                 }
@@ -3936,6 +3959,9 @@ namespace Client.MirScenes.Dialogs
                             BeltEffect.Location = new Point(110,328);
                             BeltEffect.AnimationCount = 12;
                             break;
+                        default:
+                            BeltEffect.Visible = false;
+                            break;
                     }
                 }
 
@@ -3983,6 +4009,9 @@ namespace Client.MirScenes.Dialogs
                             BootsEffect.Location = new Point(230,327);
                             BootsEffect.AnimationCount = 12;
                             break;
+                        default:
+                            BootsEffect.Visible = false;
+                            break;
                     }
                 }
 
@@ -4021,6 +4050,9 @@ namespace Client.MirScenes.Dialogs
                             StoneEffect.Index = 8505;
                             StoneEffect.Location = new Point(306,326);
                             StoneEffect.AnimationCount = 12;
+                            break;
+                        default:
+                            StoneEffect.Visible = false;
                             break;
                     }
                 }
@@ -4069,6 +4101,9 @@ namespace Client.MirScenes.Dialogs
                             NecklaceEffect.Location = new Point(304,162);
                             NecklaceEffect.AnimationCount = 12;
                             break;
+                        default:
+                            NecklaceEffect.Visible = false;
+                            break;
                     }
                 }
 
@@ -4116,6 +4151,9 @@ namespace Client.MirScenes.Dialogs
                             HelmetEffect.Index = 8481;
                             HelmetEffect.Location = new Point(306,110);
                             HelmetEffect.AnimationCount = 12;
+                            break;
+                        default:
+                            HelmetEffect.Visible = false;
                             break;
                     }
                 }

@@ -110,6 +110,15 @@ namespace Client.Tests
             Assert.Equal(25, weapon.AnimationCount);
             Assert.Equal(BlendMode.NONE, weapon.BlendMode);
             Assert.Equal(new Point(62 + 78, 116 + 82), weapon.Location);
+
+            _user.Equipment[(int)EquipmentSlot.Armour] = Item("Plain Robe", 500);
+            _user.Equipment[(int)EquipmentSlot.Weapon] = null;
+            Frame(dialog);
+            frame = Frame(dialog);
+
+            Assert.False(armour.Visible || weapon.Visible);
+            Assert.Equal(new Point(152 + 78, 190 + 82), armour.Location);
+            Assert.DoesNotContain(frame, r => r.Source == "StateEffect" && (r.Index == 2394 || r.Index == 6331));
         }
 
         [Fact]
@@ -125,6 +134,12 @@ namespace Client.Tests
             Assert.Equal(5827, ring.Index);
             Assert.Equal(new Point(22, 264), ring.Location);
             Assert.Contains(frame, r => r.Source == "StateEffect" && r.Index == 5827 && r.Point == At(dialog, 22, 264) && !r.Blended);
+
+            _user.Equipment[(int)EquipmentSlot.RingL] = Item("Plain Ring", 500);
+            frame = Frame(dialog);
+
+            Assert.False(ring.Visible);
+            Assert.DoesNotContain(frame, r => r.Index == 5827);
 
             _user.Equipment[(int)EquipmentSlot.RingL] = null;
             frame = Frame(dialog);
