@@ -160,7 +160,7 @@ namespace Client.MirScenes.Dialogs
                     if (IsInspect)
                         xOffset = InspectClass == MirClass.Assassin ? InspectGender == MirGender.Male ? 4 : 2 : -2;
                     else
-                        xOffset = MapObject.User.Class == MirClass.Assassin ? MapObject.User.Gender == MirGender.Male ? 4 : 1 : -2;
+                        xOffset = MapObject.User.Class == MirClass.Assassin ? MapObject.User.Gender == MirGender.Male ? 4 : 2 : -2;
 
                     if (IsInspect)
                         yOffset = InspectClass == MirClass.Assassin ? InspectGender == MirGender.Male ? 25 : 18 : -2;
