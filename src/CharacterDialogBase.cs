@@ -67,12 +67,10 @@ namespace Client.MirScenes.Dialogs
 
                 ItemInfo realItem = null;
 
-                Point displayPoint = Point.Empty;
-
                 // The Draw calls below take absolute points built from the dialog's
                 // DisplayLocation. The effect controls further down are given Location values
                 // without it.
-                displayPoint = new Point(DisplayLocation.X + 100, DisplayLocation.Y + 25);
+                Point displayPoint = new Point(DisplayLocation.X + 100, DisplayLocation.Y + 25);
 
                 // Each slot is paired with its own effect control, and armour and weapon also with
                 // the glow their switch drives. These calls run on every draw, before the slot
@@ -126,7 +124,7 @@ namespace Client.MirScenes.Dialogs
                     WeaponState.Visible = true;
                     WeaponState.Index = realItem.Image;
                     WeaponState.Library = Libraries.StateItems;
-                    WeaponState.Location = new Point(this.Size.Width - 342, 25);
+                    WeaponState.Location = new Point(Size.Width - 342, 25);
                 }
                 else
                     WeaponState.Visible = false;
@@ -134,12 +132,9 @@ namespace Client.MirScenes.Dialogs
                 // helmet
                 if (Grid[2].Item != null)
                 {
-                    // With the -5 applied below, the helmet sits at DisplayLocation plus (97, 24).
-                    Point displayHelmet = new Point(DisplayLocation.X + 97, DisplayLocation.Y + 29);
-
                     // Unlike armour and weapon, the helmet uses Item.Info.Image directly, without
                     // GetRealItem.
-                    Libraries.StateItems.Draw(Grid[2].Item.Info.Image, new Point(displayHelmet.X, displayHelmet.Y - 5), Color.White, true, 1F);
+                    Libraries.StateItems.Draw(Grid[2].Item.Info.Image, new Point(DisplayLocation.X + 97, DisplayLocation.Y + 24), Color.White, true, 1F);
                 }
                 else // Helm off
                 {
@@ -5198,7 +5193,7 @@ namespace Client.MirScenes.Dialogs
                 Parent = StatePage,
                 Location = new Point(109, 192),
                 NotControl = true,
-                ForeColour = System.Drawing.Color.DeepPink,
+                ForeColour = Color.DeepPink,
                 Text = string.Empty,
                 Font = new Font(Settings.FontName, 8F)
             };
@@ -5210,7 +5205,7 @@ namespace Client.MirScenes.Dialogs
                 Parent = StatePage,
                 Location = new Point(7, 254),
                 NotControl = true,
-                ForeColour = System.Drawing.Color.DeepPink,
+                ForeColour = Color.DeepPink,
                 Text = string.Empty,
                 Font = new Font(Settings.FontName, 8F)
             };
