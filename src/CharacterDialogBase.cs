@@ -95,15 +95,15 @@ namespace Client.MirScenes.Dialogs
                 Check(EquipmentSlot.Weapon, WeaponStateEffect);
 
                 // armour
-                if (Grid[1].Item != null)
+                if (Grid[(int)EquipmentSlot.Armour].Item != null)
                 {
                     // GetRealItem receives a level and a class. Inspection must therefore pass
                     // InspectLevel and InspectClass, or the item would be resolved for the local
                     // player.
                     if (IsInspect)
-                        realItem = Functions.GetRealItem(Grid[1].Item.Info, InspectLevel, InspectClass, GameScene.ItemInfoList);
+                        realItem = Functions.GetRealItem(Grid[(int)EquipmentSlot.Armour].Item.Info, InspectLevel, InspectClass, GameScene.ItemInfoList);
                     else
-                        realItem = Functions.GetRealItem(Grid[1].Item.Info, MapObject.User.Level, MapObject.User.Class, GameScene.ItemInfoList);
+                        realItem = Functions.GetRealItem(Grid[(int)EquipmentSlot.Armour].Item.Info, MapObject.User.Level, MapObject.User.Class, GameScene.ItemInfoList);
 
                     // Armour is drawn first in this handler. The helmet or hair drawn later lands
                     // on top of it.
@@ -111,13 +111,13 @@ namespace Client.MirScenes.Dialogs
                 }
 
                 // weapon
-                if (Grid[0].Item != null)
+                if (Grid[(int)EquipmentSlot.Weapon].Item != null)
                 {
 
                     if (IsInspect)
-                        realItem = Functions.GetRealItem(Grid[0].Item.Info, InspectLevel, InspectClass, GameScene.ItemInfoList);
+                        realItem = Functions.GetRealItem(Grid[(int)EquipmentSlot.Weapon].Item.Info, InspectLevel, InspectClass, GameScene.ItemInfoList);
                     else
-                        realItem = Functions.GetRealItem(Grid[0].Item.Info, MapObject.User.Level, MapObject.User.Class, GameScene.ItemInfoList);
+                        realItem = Functions.GetRealItem(Grid[(int)EquipmentSlot.Weapon].Item.Info, MapObject.User.Level, MapObject.User.Class, GameScene.ItemInfoList);
 
                     // The weapon is shown through the lasting WeaponState control rather than a
                     // direct Draw call. Its Index is replaced each frame with the resolved image.
@@ -130,11 +130,11 @@ namespace Client.MirScenes.Dialogs
                     WeaponState.Visible = false;
 
                 // helmet
-                if (Grid[2].Item != null)
+                if (Grid[(int)EquipmentSlot.Helmet].Item != null)
                 {
                     // Unlike armour and weapon, the helmet uses Item.Info.Image directly, without
                     // GetRealItem.
-                    Libraries.StateItems.Draw(Grid[2].Item.Info.Image, new Point(DisplayLocation.X + 97, DisplayLocation.Y + 24), Color.White, true, 1F);
+                    Libraries.StateItems.Draw(Grid[(int)EquipmentSlot.Helmet].Item.Info.Image, new Point(DisplayLocation.X + 97, DisplayLocation.Y + 24), Color.White, true, 1F);
                 }
                 else // Helm off
                 {
@@ -168,13 +168,13 @@ namespace Client.MirScenes.Dialogs
                 }
 
                 // new armour effects                
-                if (Grid[1].Item != null)
+                if (Grid[(int)EquipmentSlot.Armour].Item != null)
                 {
                     // This switch keys on the equipped item's own Image, not the realItem image
                     // resolved above. The glow therefore depends on the item alone, not on the
                     // wearer's level or class. Only the properties a case assigns change;
                     // everything else keeps whatever the control already holds.
-                    switch (Grid[1].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.Armour].Item.Image)
                     {
                         // This pair, like 7120 and 7121, sets no AnimationCount. The count stays
                         // at the constructor's 14 or at whatever an earlier case last set.
@@ -2236,12 +2236,12 @@ namespace Client.MirScenes.Dialogs
 
 
                 // weapons
-                if (Grid[0].Item != null)
+                if (Grid[(int)EquipmentSlot.Weapon].Item != null)
                 {
                     // As with armour, this keys on the item's own Image and assigns only the
                     // properties named in each case. Anything a case leaves out keeps its current
                     // value.
-                    switch (Grid[0].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.Weapon].Item.Image)
                     {
 
                         case 6611: // 9 - 9 phoenix blade 
@@ -3702,11 +3702,11 @@ namespace Client.MirScenes.Dialogs
 
                 // rings                
 
-                if (Grid[7].Item != null)
+                if (Grid[(int)EquipmentSlot.RingL].Item != null)
                 {
-                    // Grid[7] is the left ring cell. Only these four images get an effect. Unlike
+                    // Only these four images get an effect. Unlike
                     // armour and weapon, no shift follows, so each Location here is final.
-                    switch (Grid[7].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.RingL].Item.Image)
                     {
 
                         case 9622: // 22 - 22 Dark Devil Ring
@@ -3756,12 +3756,12 @@ namespace Client.MirScenes.Dialogs
 
                 // rings right
 
-                if (Grid[8].Item != null)
+                if (Grid[(int)EquipmentSlot.RingR].Item != null)
                 {
                     // This uses the same images, Index and AnimationCount as the left ring switch;
                     // only Location differs. A ring added to one side needs the matching case on
                     // the other.
-                    switch (Grid[8].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.RingR].Item.Image)
                     {
 
                         case 9622: // 22 - 22 Dark Devil Ring
@@ -3808,12 +3808,12 @@ namespace Client.MirScenes.Dialogs
 
                 // bracelets right
 
-                if (Grid[6].Item != null)
+                if (Grid[(int)EquipmentSlot.BraceletR].Item != null)
                 {
-                    // Grid[6] is the right bracelet. These cases mirror the left bracelet switch
+                    // These cases mirror the left bracelet switch
                     // in image, Index and count, with right-side X values. Locations are final,
                     // with no shift.
-                    switch (Grid[6].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.BraceletR].Item.Image)
                     {
 
                         case 9623: // 45 - 12 Bracelet of Baudin
@@ -3860,11 +3860,11 @@ namespace Client.MirScenes.Dialogs
 
                 // bracelets left
 
-                if (Grid[5].Item != null)
+                if (Grid[(int)EquipmentSlot.BraceletL].Item != null)
                 {
-                    // Grid[5] is the left bracelet. Keep these cases in step with the right
+                    // Keep these cases in step with the right
                     // bracelet switch above.
-                    switch (Grid[5].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.BraceletL].Item.Image)
                     {
 
                         case 9623: // 45 - 12 Bracelet of Baudin
@@ -3911,11 +3911,11 @@ namespace Client.MirScenes.Dialogs
 
                 // belt
 
-                if (Grid[10].Item != null)
+                if (Grid[(int)EquipmentSlot.Belt].Item != null)
                 {
-                    // Grid[10] is the belt cell. Its Locations are final, as for the other
+                    // The belt's Locations are final, as for the other
                     // accessories.
-                    switch (Grid[10].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.Belt].Item.Image)
                     {
 
                         case 9625: // 88535 - 17 Belt of Righteous
@@ -3962,10 +3962,10 @@ namespace Client.MirScenes.Dialogs
 
                 // boots
 
-                if (Grid[11].Item != null)
+                if (Grid[(int)EquipmentSlot.Boots].Item != null)
                 {
-                    // Grid[11] is the boots cell. Its Locations are final.
-                    switch (Grid[11].Item.Image)
+                    // The boots' Locations are final.
+                    switch (Grid[(int)EquipmentSlot.Boots].Item.Image)
                     {
 
                         case 9626: // 35 - 8 Woomataurus Boots 
@@ -4012,11 +4012,11 @@ namespace Client.MirScenes.Dialogs
 
                 // stone
 
-                if (Grid[12].Item != null)
+                if (Grid[(int)EquipmentSlot.Stone].Item != null)
                 {
-                    // Grid[12] is the second stone cell. Grid[9], the first stone cell, has no
+                    // Stone is the second stone cell. Stone1, the first stone cell, has no
                     // effect switch.
-                    switch (Grid[12].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.Stone].Item.Image)
                     {
 
                         case 9627: // 45 - 11 Mir's Divine Stone
@@ -4054,10 +4054,10 @@ namespace Client.MirScenes.Dialogs
 
                 // necklace
 
-                if (Grid[4].Item != null)
+                if (Grid[(int)EquipmentSlot.Necklace].Item != null)
                 {
-                    // Grid[4] is the necklace cell. Its Locations are final.
-                    switch (Grid[4].Item.Image)
+                    // The necklace's Locations are final.
+                    switch (Grid[(int)EquipmentSlot.Necklace].Item.Image)
                     {
 
                         case 9624: // 55 - 10 Brilliant Chain
@@ -4104,11 +4104,11 @@ namespace Client.MirScenes.Dialogs
 
                 // helmet
 
-                if (Grid[2].Item != null)
+                if (Grid[(int)EquipmentSlot.Helmet].Item != null)
                 {
-                    // This is the second pass over Grid[2]. The first drew the helmet image; this
+                    // This is the second pass over the helmet cell. The first drew the helmet image; this
                     // one only sets HelmetEffect.
-                    switch (Grid[2].Item.Image)
+                    switch (Grid[(int)EquipmentSlot.Helmet].Item.Image)
                     {
 
                         case 9629: // 55 - 56 Brilliant Helmet
@@ -4382,151 +4382,151 @@ namespace Client.MirScenes.Dialogs
                 Visible = false
             };
 
-            // The array has one entry per EquipmentSlot name. Each cell below uses its array index
-            // as ItemSlot, and AfterDraw reads the cells by those same numbers: 0 weapon, 1
-            // armour, 2 helmet and so on.
+            // The array has one entry per EquipmentSlot name. Each cell below is stored at its
+            // slot's number and uses it as ItemSlot, and AfterDraw reads the cells by the same
+            // names.
             Grid = new MirItemCell[Enum.GetNames(typeof(EquipmentSlot)).Length];
 
             // The cell's ItemSlot must equal its array index. GridType switches to Inspect so the
             // cell shows the inspected player's items.
-            Grid[1] = new MirItemCell //Armour grid
+            Grid[(int)EquipmentSlot.Armour] = new MirItemCell //Armour grid
             {
-                ItemSlot = 1,
+                ItemSlot = (int)EquipmentSlot.Armour,
                 GridType =  IsInspect ?  MirGridType.Inspect : MirGridType.Equipment,  
                 Size = new Size(40, 40),
                 Parent = CharacterPage,
                 Location = new Point(280, 25),
             };
 
-            Grid[0] = new MirItemCell //Weapon grid
+            Grid[(int)EquipmentSlot.Weapon] = new MirItemCell //Weapon grid
             {
-                ItemSlot = 0,
+                ItemSlot = (int)EquipmentSlot.Weapon,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Size = new Size(40, 40),
                 Parent = CharacterPage,
                 Location = new Point(225, 25),
             };
 
-            Grid[3] = new MirItemCell //Torch grid
+            Grid[(int)EquipmentSlot.Torch] = new MirItemCell //Torch grid
             {
-                ItemSlot = 3,
+                ItemSlot = (int)EquipmentSlot.Torch,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,  
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(24, 354),
             };
 
-            Grid[2] = new MirItemCell //Helmet grid
+            Grid[(int)EquipmentSlot.Helmet] = new MirItemCell //Helmet grid
             {
-                ItemSlot = 2,
+                ItemSlot = (int)EquipmentSlot.Helmet,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(280, 78),
             };
 
-            Grid[4] = new MirItemCell //Necklace grid
+            Grid[(int)EquipmentSlot.Necklace] = new MirItemCell //Necklace grid
             {
-                ItemSlot = 4,
+                ItemSlot = (int)EquipmentSlot.Necklace,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(280, 132),
             };
 
-            Grid[6] = new MirItemCell //Bracelet Right grid
+            Grid[(int)EquipmentSlot.BraceletR] = new MirItemCell //Bracelet Right grid
             {
-                ItemSlot = 6,
+                ItemSlot = (int)EquipmentSlot.BraceletR,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,  
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(280, 186),
             };
 
-            Grid[8] = new MirItemCell //Ring Right grid
+            Grid[(int)EquipmentSlot.RingR] = new MirItemCell //Ring Right grid
             {
-                ItemSlot = 8,
+                ItemSlot = (int)EquipmentSlot.RingR,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(280, 240),
             };
 
-            Grid[11] = new MirItemCell //Boots grid
+            Grid[(int)EquipmentSlot.Boots] = new MirItemCell //Boots grid
             {
-                ItemSlot = 11,
+                ItemSlot = (int)EquipmentSlot.Boots,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(209, 295),
             };
 
-            Grid[10] = new MirItemCell //Belt grid
+            Grid[(int)EquipmentSlot.Belt] = new MirItemCell //Belt grid
             {
-                ItemSlot = 10,
+                ItemSlot = (int)EquipmentSlot.Belt,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(85, 295),
             };
 
-            Grid[9] = new MirItemCell //Stone 1 grid
+            Grid[(int)EquipmentSlot.Stone1] = new MirItemCell //Stone 1 grid
             {
-                ItemSlot = 9,
+                ItemSlot = (int)EquipmentSlot.Stone1,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(12, 295),
             };
 
-            Grid[12] = new MirItemCell //Stone 2 grid
+            Grid[(int)EquipmentSlot.Stone] = new MirItemCell //Stone 2 grid
             {
-                ItemSlot = 12,
+                ItemSlot = (int)EquipmentSlot.Stone,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(280, 294),
             };
 
-            Grid[13] = new MirItemCell //Mount grid
+            Grid[(int)EquipmentSlot.Mount] = new MirItemCell //Mount grid
             {
-                ItemSlot = 13,
+                ItemSlot = (int)EquipmentSlot.Mount,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(147, 355),
             };
 
-            Grid[15] = new MirItemCell //Ornament grid
+            Grid[(int)EquipmentSlot.ShoulderPads] = new MirItemCell //Ornament grid
             {
-                ItemSlot = 15,
+                ItemSlot = (int)EquipmentSlot.ShoulderPads,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(12, 131),
             };
 
-            Grid[14] = new MirItemCell //Crystal grid
+            Grid[(int)EquipmentSlot.Crystal] = new MirItemCell //Crystal grid
             {
-                ItemSlot = 14,
+                ItemSlot = (int)EquipmentSlot.Crystal,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(270, 355),
             };
 
-            Grid[16] = new MirItemCell //Medalion grid
+            Grid[(int)EquipmentSlot.Medalion] = new MirItemCell //Medalion grid
             {
-                ItemSlot = 16,
+                ItemSlot = (int)EquipmentSlot.Medalion,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment, 
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(209, 354),
             };
 
-            Grid[17] = new MirItemCell //Badge grid
+            Grid[(int)EquipmentSlot.Badge] = new MirItemCell //Badge grid
             {
-                ItemSlot = 17,
+                ItemSlot = (int)EquipmentSlot.Badge,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
@@ -4535,9 +4535,9 @@ namespace Client.MirScenes.Dialogs
 
 
 
-            // This is created after Grid[15] because it reads that cell's Location. Grid[15] at
-            // (12, 131) puts it at (122, 241). The same rule holds for every slot effect below:
-            // its cell must already exist.
+            // This is created after the ShoulderPads cell because it reads that cell's Location.
+            // That cell at (12, 131) puts it at (122, 241). The same rule holds for every slot
+            // effect below: its cell must already exist.
             ShoulderPadsEffect = new MirAnimatedControl
             {
                 Animated = false,
@@ -4545,7 +4545,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[15].Location.X + 110, Grid[15].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.ShoulderPads].Location.X + 110, Grid[(int)EquipmentSlot.ShoulderPads].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4565,7 +4565,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[0].Location.X + 110, Grid[0].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Weapon].Location.X + 110, Grid[(int)EquipmentSlot.Weapon].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4585,7 +4585,7 @@ namespace Client.MirScenes.Dialogs
               AnimationDelay = 150,
               Index = 680,
               Library = Libraries.StateEffect,
-              Location = new Point(Grid[1].Location.X + 110, Grid[1].Location.Y + 110),
+              Location = new Point(Grid[(int)EquipmentSlot.Armour].Location.X + 110, Grid[(int)EquipmentSlot.Armour].Location.Y + 110),
               Loop = true,
               Parent = this,
               NotControl = true,
@@ -4598,18 +4598,18 @@ namespace Client.MirScenes.Dialogs
 
             // The left ring and left bracelet cells are created here, before RingLEffect and
             // BraceletLEffect read their Locations further down.
-            Grid[7] = new MirItemCell //Ring Left grid
+            Grid[(int)EquipmentSlot.RingL] = new MirItemCell //Ring Left grid
             {
-                ItemSlot = 7,
+                ItemSlot = (int)EquipmentSlot.RingL,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
                 Location = new Point(12, 240),
             };
 
-            Grid[5] = new MirItemCell //Bracelet Left grid
+            Grid[(int)EquipmentSlot.BraceletL] = new MirItemCell //Bracelet Left grid
             {
-                ItemSlot = 5,
+                ItemSlot = (int)EquipmentSlot.BraceletL,
                 GridType = IsInspect ? MirGridType.Inspect : MirGridType.Equipment,
                 Parent = CharacterPage,
                 Size = new Size(40, 40),
@@ -4662,7 +4662,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[2].Location.X + 110, Grid[2].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Helmet].Location.X + 110, Grid[(int)EquipmentSlot.Helmet].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4680,7 +4680,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[4].Location.X + 110, Grid[4].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Necklace].Location.X + 110, Grid[(int)EquipmentSlot.Necklace].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4698,7 +4698,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[6].Location.X + 110, Grid[6].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.BraceletR].Location.X + 110, Grid[(int)EquipmentSlot.BraceletR].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4717,7 +4717,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[8].Location.X + 110, Grid[8].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.RingR].Location.X + 110, Grid[(int)EquipmentSlot.RingR].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4735,7 +4735,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[5].Location.X + 110, Grid[5].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.BraceletL].Location.X + 110, Grid[(int)EquipmentSlot.BraceletL].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4753,7 +4753,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[7].Location.X + 110, Grid[7].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.RingL].Location.X + 110, Grid[(int)EquipmentSlot.RingL].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4771,7 +4771,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[11].Location.X + 110, Grid[11].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Boots].Location.X + 110, Grid[(int)EquipmentSlot.Boots].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4789,7 +4789,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[10].Location.X + 110, Grid[10].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Belt].Location.X + 110, Grid[(int)EquipmentSlot.Belt].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4807,7 +4807,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[12].Location.X + 110, Grid[12].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Stone].Location.X + 110, Grid[(int)EquipmentSlot.Stone].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4825,7 +4825,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[16].Location.X + 110, Grid[16].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Medalion].Location.X + 110, Grid[(int)EquipmentSlot.Medalion].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4843,7 +4843,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[17].Location.X + 110, Grid[17].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Badge].Location.X + 110, Grid[(int)EquipmentSlot.Badge].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4861,7 +4861,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[13].Location.X + 110, Grid[13].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Mount].Location.X + 110, Grid[(int)EquipmentSlot.Mount].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
@@ -4879,7 +4879,7 @@ namespace Client.MirScenes.Dialogs
                 AnimationDelay = 150,
                 Index = 680,
                 Library = Libraries.StateEffect,
-                Location = new Point(Grid[14].Location.X + 110, Grid[14].Location.Y + 110),
+                Location = new Point(Grid[(int)EquipmentSlot.Crystal].Location.X + 110, Grid[(int)EquipmentSlot.Crystal].Location.Y + 110),
                 Loop = true,
                 Parent = this,
                 NotControl = true,
